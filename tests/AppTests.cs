@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Android.App;
@@ -5,6 +7,7 @@ using Android.Content;
 using Android.Widget;
 using caldelia.CustomControls;
 using caldelia.Droid.Renderers;
+using caldelia.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
@@ -17,6 +20,24 @@ namespace caldelia.Droid.Tests
         // Starts the app as Android does, at its launcher activity.
         static void Launch() => new Context().StartActivity(typeof(StartActivity).Assembly.GetTypes()
             .Single(type => type.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true));
+
+        // Points the app's data folder at a new, existing folder.
+        static string NewAppData()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", folder);
+            return folder;
+        }
+
+        static byte[] ReadAll(Stream stream)
+        {
+            using (stream)
+            {
+                var copy = new MemoryStream();
+                stream.CopyTo(copy);
+                return copy.ToArray();
+            }
+        }
 
         [Fact]
         public void LaunchRendersTheMainPage()
@@ -46,6 +67,33 @@ namespace caldelia.Droid.Tests
             Assert.Equal(Android.Views.TextAlignment.ViewStart, Rendered(TextAlignment.Start));
             Assert.Equal(Android.Views.TextAlignment.ViewEnd, Rendered(TextAlignment.End));
             Assert.Equal(new EditText().TextAlignment, Rendered(TextAlignment.Center));
+        }
+    
+        [Fact]
+        public void SavePictureWritesTheStreamUnderAttachments()
+        {
+            Launch();
+            var appData = NewAppData();
+            var picture = new byte[] { 1, 2, 3, 4 };
+
+            var path = DependencyService.Get<IFileService>().SavePicture("photo.jpg", new MemoryStream(picture));
+
+            Assert.Equal(Path.Combine(appData, "attachments", "photo.jpg"), path);
+            Assert.Equal(picture, File.ReadAllBytes(path));
+        }
+
+        [Fact]
+        public void PdfIsSavedReplacedAndOpened()
+        {
+            Launch();
+            NewAppData();
+            var pdfs = DependencyService.Get<IPDFStream>();
+
+            pdfs.Save("report.pdf", new byte[] { 1, 2, 3, 4 });
+            Assert.Equal(new byte[] { 1, 2, 3, 4 }, ReadAll(pdfs.GetStream("report.pdf")));
+            pdfs.Save("report.pdf", new byte[] { 9 });
+            Assert.Equal(new byte[] { 9 }, ReadAll(pdfs.GetStream("report.pdf")));
+            Assert.Throws<FileNotFoundException>(() => pdfs.GetStream("never-saved.pdf"));
         }
     }
 }

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using caldelia.Services;
 
+[assembly: Xamarin.Forms.Dependency(typeof(caldelia.Droid.Services.PDFStream))]
+
 namespace caldelia.Droid.Services
 {
     public class PDFStream : IPDFStream

@@ -138,7 +138,6 @@ namespace Xamarin.Forms.Platform.Android
     {
         protected void LoadApplication(Application application)
         {
-            Application.Current = application;
             foreach (var view in application.MainPage.Descendants().OfType<VisualElement>())
             {
                 var renderer = Registrar.Registered.GetHandlerForObject<IVisualElementRenderer>(view, this);

@@ -39,6 +39,13 @@ namespace caldelia.Droid.Tests
             }
         }
 
+        // A stream that gives at most one byte per read, as network and content streams may.
+        class TrickleStream : MemoryStream
+        {
+            public TrickleStream(byte[] data) : base(data) { }
+            public override int Read(byte[] buffer, int offset, int count) => base.Read(buffer, offset, Math.Min(count, 1));
+        }
+
         [Fact]
         public void LaunchRendersTheMainPage()
         {
@@ -79,6 +86,8 @@ namespace caldelia.Droid.Tests
             var path = DependencyService.Get<IFileService>().SavePicture("photo.jpg", new MemoryStream(picture));
 
             Assert.Equal(Path.Combine(appData, "attachments", "photo.jpg"), path);
+            Assert.Equal(picture, File.ReadAllBytes(path));
+            path = DependencyService.Get<IFileService>().SavePicture("trickled.jpg", new TrickleStream(picture));
             Assert.Equal(picture, File.ReadAllBytes(path));
         }
 

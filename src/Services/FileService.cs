@@ -18,10 +18,11 @@ namespace caldelia.Droid.Services
             byte[] bytes = new byte[data.Length];
             using (FileStream fs = new FileStream(path, FileMode.Create))
             {
+                int length = 0, read;
                 // Disposes the caller's stream, so it can't be reused afterwards.
                 using (data)
-                  data.Read(bytes, 0, (int)data.Length);
-                int length = bytes.Length;
+                  while (length < bytes.Length && (read = data.Read(bytes, length, bytes.Length - length)) > 0)
+                    length += read;
                 fs.Write(bytes, 0, length);
             }
             return path;
